@@ -1,4 +1,5 @@
 #pragma warning disable 1591
+using ISDSParSender;
 
 /// <remarks/>
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.6.1590.0")]

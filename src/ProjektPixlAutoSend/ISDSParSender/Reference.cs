@@ -1,4 +1,4 @@
-namespace ProjektPixlAutoSend.ISDSParSender {
+namespace ISDSParSender {
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.6.1590.0")]
