@@ -547,6 +547,8 @@ namespace ISDSParSender
             string MsgID = "";
             if (!this.checkBox1.Checked)
                 portalType = PortalType.Prod;
+            else
+                portalType = PortalType.CZebox;
 
             // Initialize services
             dmOperationsWebService dz = new dmOperationsWebService();
