@@ -112,7 +112,7 @@ class Server(http.server.ThreadingHTTPServer):
             content = f.find(NS + 'dmEncodedContent')
             with open(os.path.join(folder, 'files', name), 'wb') as out:
                 out.write(base64.b64decode(content.text or '') if content is not None else b'')
-            stored.append({'name': name, 'mimeType': f.get('dmMimeType'), 'metaType': f.get('dmFileMetaType')})
+            stored.append({'name': name, 'mimeType': f.get('dmMimeType')})
         with open(os.path.join(folder, 'message.json'), 'w', encoding='utf-8') as out:
             json.dump({'host': host, 'sender': sender, 'envelope': fields, 'files': stored}, out, ensure_ascii=False, indent=1)
         return '0000', 'Zpráva byla úspěšně odeslána.', dm_id
