@@ -415,7 +415,7 @@ namespace ISDSParSender
 
             if (ss.Length > 9)
             {
-                if (string.Compare(ss[9].ToUpper(), "TEST") >= 0)
+                if (string.Compare(ss[9].ToUpper(), "TEST") == 0)
                    checkBox1.Checked = true;
             }
 
@@ -512,6 +512,8 @@ namespace ISDSParSender
                 labelCJ.Text = jh.textBox6.Text;
                 labelInfo.Text = "";
             }
+            if (r != null)
+                r.Close();
         }
 
         private void label2_DoubleClick(object sender, EventArgs e)
